@@ -11,9 +11,12 @@ public class exitAppAD : MonoBehaviour {
 	void Start () {
 		interstitial = new InterstitialAd (adNetworkIDS.admobInterstitial_ID);
 		interstitial.AdClosed += closed;
-		interstitial.AdOpened += clicked;
+		interstitial.AdLeftApplication += clicked;
 		AdRequest request = new AdRequest.Builder ().Build ();
 		interstitial.LoadAd (request);
+	}
+	void OnDestroy () {
+		interstitial.Destroy ();
 	}
 
 	public void closed(object sender, System.EventArgs args)

@@ -1,4 +1,4 @@
-// Stands in for the Google Mobile Ads plugin: no network and no screen, so an ad loads at once and closes as it opens.
+// Stands in for the Google Mobile Ads plugin: no network and no screen, so an ad loads at once, closes as it opens and is never clicked.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -13,14 +13,14 @@ namespace GoogleMobileAds.Api
 	public class InterstitialAd
 	{
 		bool loaded;
-		public event EventHandler<EventArgs> AdOpened, AdClosed;
+		public event EventHandler<EventArgs> AdClosed, AdLeftApplication;
 		public InterstitialAd (string adUnitId) { }
 		public void LoadAd (AdRequest request) { loaded = true; }
+		public void Destroy () { loaded = false; }
 		public bool IsLoaded () { return loaded; }
 		public void Show ()
 		{
 			loaded = false;
-			AdOpened?.Invoke (this, EventArgs.Empty);
 			AdClosed?.Invoke (this, EventArgs.Empty);
 		}
 	}

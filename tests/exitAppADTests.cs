@@ -22,7 +22,7 @@ public class exitAppADTests
 	[Fact]
 	public void BackKeyOnMainMenuShowsTheAdOnceThenSendsTheAppToTheBackground ()
 	{
-		Assert.Equal ("moveTaskToBack(True)\nmoveTaskToBack(True)\nback on mainmenu\nmoveTaskToBack(True)\nback on mainmenu\n", Run (true, KeyCode.Escape, KeyCode.None, KeyCode.Escape));
+		Assert.Equal ("moveTaskToBack(True)\nback on mainmenu\nmoveTaskToBack(True)\nback on mainmenu\n", Run (true, KeyCode.Escape, KeyCode.None, KeyCode.Escape));
 		Assert.Equal ("", Run (false, KeyCode.Escape));
 	}
 }
