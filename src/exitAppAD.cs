@@ -35,7 +35,7 @@ public class exitAppAD : MonoBehaviour {
 		AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"); 
 		// Sends the app to the background rather than ending it, so the activity and its state
 		// survive.
-		bool quit = jo.Call<bool>("moveTaskToBack", true);
+		jo.Call<bool>("moveTaskToBack", true);
 	}
 	// Update is called once per frame
 	void Update () {
