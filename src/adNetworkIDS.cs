@@ -4,8 +4,6 @@ using UnityEngine.UI;
 
 public class adNetworkIDS : MonoBehaviour
 {
-	public adNetworkIDS () { }
-
 	//Admob Ids
 	public static string admobBanner_ID = "ADMOB_BANNER_UNIT_ID";
 	/// <summary>
